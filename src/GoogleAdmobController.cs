@@ -9,6 +9,7 @@ public class GoogleAdmobController : MonoBehaviour
     private RewardBasedVideoAd rewardvideo;
     public void RequestInterstitial() //광고불러오기
     {
+        interstitial?.Destroy();
         interstitial = new InterstitialAd(adUnitId);
         AdRequest request = new AdRequest.Builder().Build();
         interstitial.LoadAd(request);

@@ -23,6 +23,7 @@ namespace GoogleMobileAds.Api
     {
         public InterstitialAd(string adUnitId) { this.adUnitId = adUnitId; }
         public void LoadAd(AdRequest request) => loaded = true;
+        public void Destroy() => loaded = false;
     }
 
     public class RewardBasedVideoAd : Ad
